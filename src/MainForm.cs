@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -75,7 +76,7 @@ namespace PIFPreloaded
             while (!isSuccess && retryCount < maxRetries)
             {
                 Dictionary<string, string> spriteValidations =
-                       await DownloadFileContentKeys("https://updates.example/InfiniteFusionPreloaded/main/Configs.txt");
+                       await DownloadFileContentKeys(ConfigurationManager.AppSettings["ServerUrl"] + "Configs.txt");
 
                 if (spriteValidations != null)
                 {
