@@ -31,7 +31,7 @@ namespace PIFPreloaded
         /// concatenation.
         /// </summary>
         private const string configFilePath = @"\Misc\batch.json";
-        string configPath = string.Empty;
+        public string configPath = string.Empty;
         string currentGameVersion = string.Empty;
         string appDataPath = string.Empty;
         string firstTimePath = string.Empty;
@@ -186,6 +186,46 @@ namespace PIFPreloaded
                 // of a timeout, propagates to the caller.
                 Console.WriteLine("Error downloading file: " + e.Message);
                 return null;
+            }
+        }
+
+        /// <summary>
+        /// Downloads a zip from the server folder and extracts it into destinationFolder, replacing
+        /// files that are already there. The menus are disabled meanwhile. A failed download shows
+        /// an error and returns false.
+        /// </summary>
+        public async Task<bool> DownloadAndExtractFile(string fileName, string destinationFolder)
+        {
+            DisableButtonsandSettings();
+            try
+            {
+                using (HttpClient client = new HttpClient())
+                {
+                    byte[] zip = await client.GetByteArrayAsync(ConfigurationManager.AppSettings["ServerUrl"] + fileName);
+                    using (ZipArchive archive = new ZipArchive(new MemoryStream(zip)))
+                    {
+                        foreach (ZipArchiveEntry entry in archive.Entries)
+                        {
+                            string path = Path.Combine(destinationFolder, entry.FullName);
+                            Directory.CreateDirectory(Path.GetDirectoryName(path));
+                            // Folder entries have no file name; creating the folder is enough.
+                            if (entry.Name != "")
+                            {
+                                entry.ExtractToFile(path, true);
+                            }
+                        }
+                    }
+                }
+                return true;
+            }
+            catch (HttpRequestException e)
+            {
+                MessageBox.Show("We could not download " + fileName + " from our Repo: " + e.Message + "\n\nCheck your internet connection and try again.", "[ERR-DOWNLOADFAILED] Download Failed!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+            finally
+            {
+                EnableButtonsandSettings();
             }
         }
 
@@ -679,7 +719,7 @@ namespace PIFPreloaded
         /// failure gives "EXError: " plus the message, and that includes a missing folder
         /// (DirectoryNotFoundException). Callers test these prefixes.
         /// </summary>
-        private string GetGameVersionLocally()
+        public string GetGameVersionLocally()
         {
             
             MainForm.Configuration updateConfig = loadConfig(configPath);

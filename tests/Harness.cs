@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -129,6 +130,28 @@ namespace InfiniteFusionApp.Tests
         }
     }
 
+    /// <summary>Closes every form a test left open.</summary>
+    public abstract class FormTests
+    {
+        [TearDown]
+        public void CloseForms()
+        {
+            foreach (Form form in Application.OpenForms.OfType<Form>().ToList())
+                form.Dispose();
+        }
+
+        protected static bool Shown(MainForm form, string name) => Harness.Find<Control>(form, name).Visible;
+
+        protected static T Screen<T>(MainForm form) where T : Form => Harness.Find<Panel>(form, "childPanelForm").Controls.OfType<T>().Single();
+
+        /// <summary>Runs a screen's work, pumping the message loop until it is done.</summary>
+        protected static T Run<T>(System.Threading.Tasks.Task<T> work)
+        {
+            Harness.PumpUntil(() => work.IsCompleted);
+            return work.Result;
+        }
+    }
+
     /// <summary>Serves files from a folder on 127.0.0.1:18765, the test's App.config ServerUrl.</summary>
     public sealed class StandInServer : IDisposable
     {
@@ -147,6 +170,13 @@ namespace InfiniteFusionApp.Tests
             File.WriteAllText(Path.Combine(Folder, "Configs.txt"), string.Join("\r\n",
                 "ConfigVersion: 1", "AppVersion: " + appVersion, "GameVersion: 6.1.2", "GameUpdate: " + gameUpdate,
                 "MonthlyMessage: Monthly", "MonthlyConfig: false", "Notices: " + notices, "Holiday: false") + "\r\n");
+            return this;
+        }
+
+        /// <summary>Serves a zip of a folder of the repo's, such as stubs/game.</summary>
+        public StandInServer WithZip(string name, string repoFolder)
+        {
+            ZipFile.CreateFromDirectory(Path.Combine(Harness.Repo, repoFolder), Path.Combine(Folder, name));
             return this;
         }
 

@@ -7,17 +7,8 @@ using PIFPreloaded;
 
 namespace InfiniteFusionApp.Tests
 {
-    public class StartupTests
+    public class StartupTests : FormTests
     {
-        [TearDown]
-        public void CloseForms()
-        {
-            foreach (Form form in Application.OpenForms.OfType<Form>().ToList())
-                form.Dispose();
-        }
-
-        static bool Shown(MainForm form, string name) => Harness.Find<Control>(form, name).Visible;
-
         static string Notices(MainForm form) => Harness.Find<RichTextBox>(form, "richTextBoxNotices").Text;
 
         [Test]
@@ -35,7 +26,7 @@ namespace InfiniteFusionApp.Tests
                 Assert.That(config.GameFolder, Is.EqualTo(""));
                 Assert.That(Harness.Dialogs, Has.Count.EqualTo(2));
                 Assert.That(Shown(form, "buttonInstall") && !Shown(form, "buttonPlayButton"));
-                Assert.That(Harness.Find<Panel>(form, "childPanelForm").Controls.OfType<InstallForm>().Count(), Is.EqualTo(1));
+                Assert.That(Screen<InstallForm>(form), Is.Not.Null);
                 Assert.That(Notices(form), Is.EqualTo("Press the Install button above to install the game."));
             }
         }
@@ -68,7 +59,7 @@ namespace InfiniteFusionApp.Tests
                 MainForm form = Harness.StartMainForm();
 
                 Assert.That(Harness.Dialogs, Is.EqualTo(new[] { "New Game Version Available!" }));
-                Assert.That(Harness.Find<Panel>(form, "childPanelForm").Controls.OfType<UpdateForm>().Count(), Is.EqualTo(1));
+                Assert.That(Screen<UpdateForm>(form), Is.Not.Null);
                 Assert.That(MainForm.Configuration.Load(Harness.ConfigFile).NewGameVersionNotice, Is.True);
                 Assert.That(Notices(form), Does.StartWith("NEWS! Version: 6.1.2"));
                 form.Dispose();
@@ -78,7 +69,7 @@ namespace InfiniteFusionApp.Tests
                 form = Harness.StartMainForm();
 
                 Assert.That(Harness.Dialogs.Single(), Does.StartWith("[ERR-FILENOTFOUND]"));
-                Assert.That(Harness.Find<Panel>(form, "childPanelForm").Controls.OfType<SettingsForm>().Count(), Is.EqualTo(1));
+                Assert.That(Screen<SettingsForm>(form), Is.Not.Null);
                 Assert.That(Notices(form), Does.Contain("Relink your Game in Settings"));
             }
         }
