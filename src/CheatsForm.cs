@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace PIFPreloaded
@@ -7,6 +8,11 @@ namespace PIFPreloaded
         public CheatsForm()
         {
             InitializeComponent();
+        }
+
+        private void buttonActivateCheats_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("There are no cheats, but thanks for trying!\n\nAPRIL FOOLS!", "Cheats Activated!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
 }

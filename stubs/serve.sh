@@ -1,6 +1,7 @@
 #!/bin/sh
-# Stand-in for the update server: serves the files in stubs/server (Configs.txt) and the
-# archives built here from stubs/game and stubs/sprites, on 127.0.0.1 with Python's http.server.
+# Stand-in for the update server: serves the files in stubs/server (Configs.txt,
+# ReleaseNotes.txt) and the archives built here from stubs/game and stubs/sprites, on
+# 127.0.0.1 with Python's http.server.
 # Usage: stubs/serve.sh [PORT]
 here=$(cd "$(dirname "$0")" && pwd)
 out=$(mktemp -d)
