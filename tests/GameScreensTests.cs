@@ -12,9 +12,7 @@ namespace InfiniteFusionApp.Tests
         {
             using (new StandInServer().WithConfigs().WithZip("Game.zip", "stubs/game"))
             {
-                Harness.WriteConfig(null);
-                Harness.Answer(DialogResult.OK, DialogResult.No);
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartFirstTime();
                 string folder = Harness.NewFolder();
 
                 Assert.That(Run(Screen<InstallForm>(form).InstallGame(folder)), Is.True);
@@ -57,9 +55,7 @@ namespace InfiniteFusionApp.Tests
         {
             using (new StandInServer().WithConfigs())
             {
-                Harness.WriteConfig(null);
-                Harness.Answer(DialogResult.OK, DialogResult.No);
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartFirstTime();
                 string before = File.ReadAllText(Harness.ConfigFile);
 
                 Assert.That(Run(Screen<InstallForm>(form).InstallGame(Harness.NewFolder())), Is.False);

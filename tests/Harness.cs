@@ -142,6 +142,21 @@ namespace InfiniteFusionApp.Tests
 
         protected static bool Shown(MainForm form, string name) => Harness.Find<Control>(form, name).Visible;
 
+        /// <summary>A first start, with "No" in the welcome: the install screen opens.</summary>
+        protected static MainForm StartFirstTime()
+        {
+            Harness.WriteConfig(null);
+            Harness.Answer(DialogResult.OK, DialogResult.No);
+            return Harness.StartMainForm();
+        }
+
+        protected static MainForm StartLinked(string game)
+        {
+            Harness.WriteConfig(Harness.LinkedConfig(game));
+            Harness.Answer();
+            return Harness.StartMainForm();
+        }
+
         protected static T Screen<T>(MainForm form) where T : Form => Harness.Find<Panel>(form, "childPanelForm").Controls.OfType<T>().Single();
 
         /// <summary>Runs a screen's work, pumping the message loop until it is done.</summary>

@@ -30,9 +30,7 @@ namespace InfiniteFusionApp.Tests
             using (StandInServer server = new StandInServer().WithConfigs())
             {
                 File.WriteAllText(Path.Combine(server.Folder, "ReleaseNotes.txt"), "Notes of this release");
-                Harness.WriteConfig(Harness.LinkedConfig(Harness.MakeGame("6.1.2")));
-                Harness.Answer();
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartLinked(Harness.MakeGame("6.1.2"));
                 Harness.Find<Button>(form, "buttonNotices").PerformClick();
                 RichTextBox notes = Harness.Find<RichTextBox>(Screen<ReleaseNotesForm>(form), "richTextBoxReleaseNotes");
 

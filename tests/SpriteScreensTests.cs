@@ -7,13 +7,6 @@ namespace InfiniteFusionApp.Tests
 {
     public class SpriteScreensTests : FormTests
     {
-        static MainForm StartLinked(string game)
-        {
-            Harness.WriteConfig(Harness.LinkedConfig(game));
-            Harness.Answer();
-            return Harness.StartMainForm();
-        }
-
         [Test]
         public void PreloadedSpritesGoIntoTheGameFolderAndASecondInstallIsWarned()
         {

@@ -16,9 +16,7 @@ namespace InfiniteFusionApp.Tests
         {
             using (new StandInServer().WithConfigs())
             {
-                Harness.WriteConfig(null);
-                Harness.Answer(DialogResult.OK, DialogResult.No);
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartFirstTime();
 
                 MainForm.Configuration config = MainForm.Configuration.Load(Harness.ConfigFile);
                 Assert.That(config.Version, Is.EqualTo("2.9.8.7"));
@@ -36,9 +34,7 @@ namespace InfiniteFusionApp.Tests
         {
             using (new StandInServer().WithConfigs())
             {
-                Harness.WriteConfig(Harness.LinkedConfig(Harness.MakeGame("6.1.2")));
-                Harness.Answer();
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartLinked(Harness.MakeGame("6.1.2"));
 
                 Assert.That(Harness.Dialogs, Is.Empty);
                 Assert.That(Shown(form, "buttonPlayButton") && !Shown(form, "buttonInstall"));
@@ -64,9 +60,7 @@ namespace InfiniteFusionApp.Tests
                 Assert.That(Notices(form), Does.StartWith("NEWS! Version: 6.1.2"));
                 form.Dispose();
 
-                Harness.WriteConfig(Harness.LinkedConfig(Path.Combine(Harness.NewFolder(), "moved")));
-                Harness.Answer();
-                form = Harness.StartMainForm();
+                form = StartLinked(Path.Combine(Harness.NewFolder(), "moved"));
 
                 Assert.That(Harness.Dialogs.Single(), Does.StartWith("[ERR-FILENOTFOUND]"));
                 Assert.That(Screen<SettingsForm>(form), Is.Not.Null);
@@ -118,9 +112,7 @@ namespace InfiniteFusionApp.Tests
             using (new StandInServer().WithConfigs())
             {
                 string game = Harness.MakeGame("6.1.2");
-                Harness.WriteConfig(Harness.LinkedConfig(game));
-                Harness.Answer();
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartLinked(game);
                 string settings = Path.Combine(game, "Data", "Scripts", "001_Settings.rb");
 
                 Assert.That(Harness.Call(form, "GetGameVersionLocally"), Is.EqualTo("6.1.2"));
@@ -137,9 +129,7 @@ namespace InfiniteFusionApp.Tests
             using (new StandInServer().WithConfigs())
             {
                 string game = Harness.MakeGame("6.1.2");
-                Harness.WriteConfig(Harness.LinkedConfig(game));
-                Harness.Answer();
-                MainForm form = Harness.StartMainForm();
+                MainForm form = StartLinked(game);
 
                 Harness.Find<Button>(form, "buttonPlayButton").PerformClick();
 
