@@ -290,6 +290,7 @@ namespace PIFPreloaded
             buttonNotices.Visible = false;
             richTextBoxNotices.Visible = false;
             buttonCheats.Visible = true;
+            pictureShinyCharm.Visible = true;
 
             panelInstallationMenu.Visible = false;
             panelInstalSpritesSubMenu.Visible = false;
@@ -334,6 +335,10 @@ namespace PIFPreloaded
             if(serverHoliday == "true")
             {
                   isHoliday = true;
+            }
+            if (IsAprilFoolsDay(today))
+            {
+                ApplyAprilFoolsTheme();
             }
 
             
