@@ -179,11 +179,10 @@ namespace PIFPreloaded
                     return keyValuePairs;
                 }
             }
-            catch (HttpRequestException e)
+            catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
             {
-                // Only HttpRequestException becomes null, including non-success status codes from
-                // EnsureSuccessStatusCode. Any other exception, such as the TaskCanceledException
-                // of a timeout, propagates to the caller.
+                // A failed request, a non-success status code from EnsureSuccessStatusCode or the
+                // TaskCanceledException of a timeout becomes null.
                 Console.WriteLine("Error downloading file: " + e.Message);
                 return null;
             }
@@ -430,15 +429,16 @@ namespace PIFPreloaded
         public MainForm.Configuration loadConfig(string configPath)
         {
             MainForm.Configuration updateConfig;
-            // Any load failure deletes the AppData copy and restarts. MainLoadingMenu then copies
-            // a fresh one from Misc, which unlinks the game folder.
+            // Any load failure deletes the file that failed and restarts. A deleted AppData copy
+            // is copied afresh from Misc by MainLoadingMenu, which unlinks the game folder; a
+            // deleted Misc copy is reported as missing by CheckVersionOfTool.
             try
             {
                 updateConfig = MainForm.Configuration.Load(configPath);
             }
             catch
             {
-                DeleteFile(appDataPath);
+                DeleteFile(configPath);
                 updateConfig = null;
                 MessageBox.Show("Your App Config File is corrupted. We are Deleting it and Restarting the Application. This will unlink your game folder with the app, but you can relink it after the app restarts.", "App Config was Corrupted!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // RestartApplication ends this process, so the null below is not returned in
@@ -652,15 +652,15 @@ namespace PIFPreloaded
         }
 
         /// <summary>
-        /// Accepts versions at or above 5.3.1.2. Every dot-separated part must be an integer. A
-        /// part like "0-beta", or an empty string, makes int.Parse throw FormatException.
+        /// Accepts versions at or above 5.3.1.2. A dot-separated part that is not an integer,
+        /// like "0-beta" or an empty string, counts as -1, below any number.
         /// </summary>
         static bool IsVersionAllowed(string versionString)
         {
            
             bool isValid = true;
             string version2 = "5.3.1.2";
-            int[] version1Numbers = Array.ConvertAll(versionString.Split('.'), int.Parse);
+            int[] version1Numbers = Array.ConvertAll(versionString.Split('.'), part => int.TryParse(part, out int number) ? number : -1);
             int[] version2Numbers = Array.ConvertAll(version2.Split('.'), int.Parse);
 
             int comparisonResult = CompareVersions(version1Numbers, version2Numbers);
@@ -904,12 +904,12 @@ namespace PIFPreloaded
       
             try
             {
-                if (cwdConfig.Version == "")
+                if (string.IsNullOrEmpty(cwdConfig.Version))
                 {
                     DialogResult gitCancel = MessageBox.Show("The Misc folder is missing in your App installer folder! You should have the folders MinGit and Misc along with 18 other files.\n\nExtract InfiniteFusionApp.zip again to get the correct files.", "[ERR-MISNOTFOUND] You are missing a folder!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    // Application.Exit does not leave this method early; the checks below still
-                    // run.
+                    // Application.Exit does not leave this method, so it returns here.
                     Application.Exit();
+                    return;
                 }
 
                 // "NOTFOUND" means the last key file that arrived lacked AppVersion. An empty

@@ -104,6 +104,7 @@ namespace InfiniteFusionApp.Tests
             Assert.That(Harness.Call(null, "IsVersionAllowed", "5.3.1.1"), Is.False);
             Assert.That(Harness.Call(null, "IsVersionAllowed", "5.3.1.2"), Is.True);
             Assert.That(Harness.Call(null, "IsVersionAllowed", "6.0"), Is.True);
+            Assert.That(Harness.Call(null, "IsVersionAllowed", ""), Is.False);
         }
 
         [Test]
