@@ -117,10 +117,7 @@ namespace PIFPreloaded
         {
             if (keyDictionary != null && keyDictionary.ContainsKey(key))
             {
-                
-                    string result = keyDictionary[key];
-                    return result;
-               
+                return keyDictionary[key];
             }
             else
             {
@@ -906,7 +903,7 @@ namespace PIFPreloaded
             {
                 if (string.IsNullOrEmpty(cwdConfig.Version))
                 {
-                    DialogResult gitCancel = MessageBox.Show("The Misc folder is missing in your App installer folder! You should have the folders MinGit and Misc along with 18 other files.\n\nExtract InfiniteFusionApp.zip again to get the correct files.", "[ERR-MISNOTFOUND] You are missing a folder!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("The Misc folder is missing in your App installer folder! You should have the folders MinGit and Misc along with 18 other files.\n\nExtract InfiniteFusionApp.zip again to get the correct files.", "[ERR-MISNOTFOUND] You are missing a folder!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     // Application.Exit does not leave this method, so it returns here.
                     Application.Exit();
                     return;
@@ -916,13 +913,13 @@ namespace PIFPreloaded
                 // value means no download succeeded.
                 if(serverAppVersion.Contains("NOTFOUND"))
                 {
-                    DialogResult gitCancel = MessageBox.Show("The app is being blocked by your anti virus. We retried 3 times to connect to our Repo, but they failed. This is results in the App Version returning: " + serverAppVersion + ".\n\nWe will open the guide on how to allow the app through Windows Defender, but if you have another AntiVirus, you need to allow it through.", "[ERR-APPBLOCKED] App is being Blocked!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("The app is being blocked by your anti virus. We retried 3 times to connect to our Repo, but they failed. This is results in the App Version returning: " + serverAppVersion + ".\n\nWe will open the guide on how to allow the app through Windows Defender, but if you have another AntiVirus, you need to allow it through.", "[ERR-APPBLOCKED] App is being Blocked!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     Process.Start("https://guides.example/firewall-guide#allow-app");
                     Application.Exit();
                 }
                 else if (serverAppVersion == "" || serverAppVersion == " ")
                 {
-                    DialogResult gitCancel = MessageBox.Show("The app is trying to connect to our App Repo, but your internet/anti-virus is not allowing it to. When we try getting the App Version from the server it is returning: BLANK\n\nWe will open the guide on how to allow the app through Windows Defender, but if you have another AntiVirus or having internet issues, you need to fix those issues on your end.", "[ERR-APPBLANK] App is being Blocked!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("The app is trying to connect to our App Repo, but your internet/anti-virus is not allowing it to. When we try getting the App Version from the server it is returning: BLANK\n\nWe will open the guide on how to allow the app through Windows Defender, but if you have another AntiVirus or having internet issues, you need to fix those issues on your end.", "[ERR-APPBLANK] App is being Blocked!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     Process.Start("https://guides.example/firewall-guide#allow-app");
                     Application.Exit();
                 }
@@ -931,7 +928,7 @@ namespace PIFPreloaded
 
                     onLatestAppVersion = false;
                     
-                    DialogResult gitCancel = MessageBox.Show("The App Version you have is: " + cwdConfig.Version + " and the latest version is: " + serverAppVersion + "\n\nClick the Update Button to Update the App!\n\nThis is not a game update. This is updating the App Installer.", "[ERR-OLDAPPVERSION] New Version of the App Installer!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("The App Version you have is: " + cwdConfig.Version + " and the latest version is: " + serverAppVersion + "\n\nClick the Update Button to Update the App!\n\nThis is not a game update. This is updating the App Installer.", "[ERR-OLDAPPVERSION] New Version of the App Installer!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     buttonUpdateApp.Visible = true;
                     buttonInstall.Visible = false;
                     buttonPlayButton.Visible = false;
@@ -974,7 +971,7 @@ namespace PIFPreloaded
                     errorText = ex + "\n\nThe app REQUIRES internet connection to prevent unauthentic downloads and websites from using this App Installer. We will work on getting a way to use this offline in the future.\n\nFor the time being, you can open by double clicking Game.exe from your game folder.";
 
                 }
-                DialogResult gitCancel = MessageBox.Show(errorText, "Could not connect to the Repo!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(errorText, "Could not connect to the Repo!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                 if (urlToggle)
                     Process.Start("https://guides.example/firewall-guide#internet-access");
@@ -1002,7 +999,6 @@ namespace PIFPreloaded
         {
             
             MainForm.Configuration updateConfig = loadConfig(configPath);
-            MainForm.Configuration cwdConfig = loadConfig(cwdPath + configFilePath);
 
             if (serverGameUpdate.Contains("false")) {
                 updateConfig.NewGameVersionNotice = false;
@@ -1042,7 +1038,7 @@ namespace PIFPreloaded
                 // folder shows up as "Could not find a part of the path" inside the EXError text.
                 if (currentGameVersion.Contains("FileNotFound") || currentGameVersion.Contains("Could not find a part of the path") || currentGameVersion.Contains("EXError"))
                 {
-                    DialogResult gitCancel = MessageBox.Show("Your game files no longer exist in the folder you linked with the App. This happens when you deleted or moved the folder to another location.\n\nRedirecting you to Settings so you can relink your game folder with the new location.", "[ERR-FILENOTFOUND] The Game doesn't exist in your Linked Folder Anymore!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Your game files no longer exist in the folder you linked with the App. This happens when you deleted or moved the folder to another location.\n\nRedirecting you to Settings so you can relink your game folder with the new location.", "[ERR-FILENOTFOUND] The Game doesn't exist in your Linked Folder Anymore!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     buttonInstall.Visible = true;
                     DisableButtonsExceptInstall();
                     openChildForm(new SettingsForm());
@@ -1096,7 +1092,6 @@ namespace PIFPreloaded
         {
            
             MainForm.Configuration updateConfig = loadConfig(configPath);
-            MainForm.Configuration cwdConfig = loadConfig(cwdPath + configFilePath);
 
             // One-time default: the first run sets the gap to 14 days and marks it, so later runs
             // keep any change.
@@ -1243,10 +1238,8 @@ namespace PIFPreloaded
             
 
             // Preloaded installs start Game-preloaded.exe instead of Game.exe.
-            bool preloadedToggle = updateConfig.Preloaded;
-
             string exeFile;
-            if (preloadedToggle)
+            if (updateConfig.Preloaded)
             {
                 exeFile = updateConfig.GameFolder + @"\Game-preloaded.exe";
             }
@@ -1499,7 +1492,6 @@ namespace PIFPreloaded
             // process.
             Application.Exit();
 
-            string appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
             string uninstallerPath = appDataFolder + @"\spriteInstaller\InfiniteFusionApp\MinGit\uninstall.bat";
             string updaterPath = appDataFolder + @"\spriteInstaller\InfiniteFusionApp\InfiniteFusionUpdater.bat";
 
