@@ -75,19 +75,19 @@ namespace PIFPreloaded
             // any one key is fetched again as a whole.
             while (!isSuccess && retryCount < maxRetries)
             {
-                Dictionary<string, string> spriteValidations =
+                Dictionary<string, string> serverKeys =
                        await DownloadFileContentKeys(ConfigurationManager.AppSettings["ServerUrl"] + "Configs.txt");
 
-                if (spriteValidations != null)
+                if (serverKeys != null)
                 {
-                    serverConfigVersion = returnValueFromDic(spriteValidations, "ConfigVersion");
-                    serverAppVersion = returnValueFromDic(spriteValidations, "AppVersion");
-                    serverGameVersion = returnValueFromDic(spriteValidations, "GameVersion");
-                    serverGameUpdate = returnValueFromDic(spriteValidations, "GameUpdate");
-                    serverMonthlyMessage = returnValueFromDic(spriteValidations, "MonthlyMessage");
-                    serverMonthlyConfig = returnValueFromDic(spriteValidations, "MonthlyConfig");
-                    serverNotices = returnValueFromDic(spriteValidations, "Notices");
-                    serverHoliday = returnValueFromDic(spriteValidations, "Holiday");
+                    serverConfigVersion = returnValueFromDic(serverKeys, "ConfigVersion");
+                    serverAppVersion = returnValueFromDic(serverKeys, "AppVersion");
+                    serverGameVersion = returnValueFromDic(serverKeys, "GameVersion");
+                    serverGameUpdate = returnValueFromDic(serverKeys, "GameUpdate");
+                    serverMonthlyMessage = returnValueFromDic(serverKeys, "MonthlyMessage");
+                    serverMonthlyConfig = returnValueFromDic(serverKeys, "MonthlyConfig");
+                    serverNotices = returnValueFromDic(serverKeys, "Notices");
+                    serverHoliday = returnValueFromDic(serverKeys, "Holiday");
 
                     if (IsValidValue(serverConfigVersion) && IsValidValue(serverAppVersion) && IsValidValue(serverGameVersion) && IsValidValue(serverGameUpdate)
                         && IsValidValue(serverMonthlyMessage) && IsValidValue(serverMonthlyConfig) && IsValidValue(serverNotices) && IsValidValue(serverHoliday))
@@ -656,11 +656,11 @@ namespace PIFPreloaded
         {
            
             bool isValid = true;
-            string version2 = "5.3.1.2";
-            int[] version1Numbers = Array.ConvertAll(versionString.Split('.'), part => int.TryParse(part, out int number) ? number : -1);
-            int[] version2Numbers = Array.ConvertAll(version2.Split('.'), int.Parse);
+            string minimumVersion = "5.3.1.2";
+            int[] versionNumbers = Array.ConvertAll(versionString.Split('.'), part => int.TryParse(part, out int number) ? number : -1);
+            int[] minimumVersionNumbers = Array.ConvertAll(minimumVersion.Split('.'), int.Parse);
 
-            int comparisonResult = CompareVersions(version1Numbers, version2Numbers);
+            int comparisonResult = CompareVersions(versionNumbers, minimumVersionNumbers);
 
             if (comparisonResult < 0)
             {
@@ -726,16 +726,16 @@ namespace PIFPreloaded
             
             MainForm.Configuration updateConfig = loadConfig(configPath);
             
-            string gameFolder = "";
+            string settingsFile = "";
             // While linking, firstTimePath points at the chosen folder, so that folder is read
             // before anything is saved.
             if (firstTimePath != "")
             {
-                gameFolder = firstTimePath + @"\Data\Scripts\001_Settings.rb";
+                settingsFile = firstTimePath + @"\Data\Scripts\001_Settings.rb";
             }
             else
             {
-                gameFolder = updateConfig.GameFolder + @"\Data\Scripts\001_Settings.rb";
+                settingsFile = updateConfig.GameFolder + @"\Data\Scripts\001_Settings.rb";
             }
             
 
@@ -743,7 +743,7 @@ namespace PIFPreloaded
 
             try
             {
-                string[] lines = File.ReadAllLines(gameFolder);
+                string[] lines = File.ReadAllLines(settingsFile);
                 // Only the first matching line is used.
                 string targetLine = Array.Find(lines, line => line.Contains("GAME_VERSION_NUMBER ="));
 
@@ -771,7 +771,7 @@ namespace PIFPreloaded
             catch (FileNotFoundException)
             {
                 gameVersion = "FileNotFound: ";
-                Console.WriteLine("File not found: " + gameFolder);
+                Console.WriteLine("File not found: " + settingsFile);
             }
             catch (Exception ex)
             {
